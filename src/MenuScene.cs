@@ -42,7 +42,7 @@ public class MenuScene : MonoBehaviour
 			sceneChange = 0;
 		}
 		startUpSoundController = (StartUpSoundController_Script)UnityEngine.Object.FindObjectOfType(typeof(StartUpSoundController_Script));
-		MenuScene.RateUs = false;
+		RateUs = false;
 		// A stored value of 0 means the key has never been set, so set it to 1 and raise the
 		// volumes once on first run.
 		if (PlayerPrefs.GetInt("sound") == 0)
@@ -83,26 +83,26 @@ public class MenuScene : MonoBehaviour
 		GUI.skin = mySkin;
 		GUI.Box(new Rect(0f, 0f, originalWidth, originalHeight), string.Empty);
 		// While the rate prompt is up, the menu buttons are neither drawn nor clickable.
-		if (!MenuScene.RateUs)
+		if (!RateUs)
 		{
 			if (GUI.Button(new Rect(20f, 610f, 271f, 74f), string.Empty))
 			{
-				MenuScene.sceneChange = 1;
-				MenuScene.AllowAdd = true;
+				sceneChange = 1;
+				AllowAdd = true;
 				((Component)startUpSoundController).SendMessage("playButtonSound");
 				Application.LoadLevel("Select_Scene");
 				Debug.Log("evvidor Clicked on play Button");
 			}
 			if (GUI.Button(new Rect(30f, originalHeight - 87f, 83f, 83f), string.Empty, GUI.skin.GetStyle("HighScore")))
 			{
-				MenuScene.AllowAdd = true;
+				AllowAdd = true;
 				((Component)startUpSoundController).SendMessage("playButtonSound");
 				Application.LoadLevel("HighScore");
 			}
 			if (GUI.Button(new Rect(256f, originalHeight - 87f, 83f, 83f), string.Empty, GUI.skin.GetStyle("Rate")))
 			{
 				((Component)startUpSoundController).SendMessage("playButtonSound");
-				MenuScene.RateUs = true;
+				RateUs = true;
 			}
 			if (GUI.Button(new Rect(369f, originalHeight - 87f, 83f, 83f), string.Empty, GUI.skin.GetStyle("MoreGame")))
 			{
@@ -115,7 +115,7 @@ public class MenuScene : MonoBehaviour
 			{
 				if (!isPlayingBtn)
 				{
-					MenuScene.isPlayingBtn = true;
+					isPlayingBtn = true;
 					((Component)startUpSoundController).SendMessage("playButtonSound");
 					((Component)startUpSoundController).SendMessage("soundVolumeDec");
 					((Component)startUpSoundController).SendMessage("FXVolumeDec");
@@ -123,14 +123,14 @@ public class MenuScene : MonoBehaviour
 			}
 			else if (isPlayingBtn)
 			{
-				MenuScene.isPlayingBtn = false;
+				isPlayingBtn = false;
 				((Component)startUpSoundController).SendMessage("playButtonSound");
 				((Component)startUpSoundController).SendMessage("soundVolumeInc");
 				((Component)startUpSoundController).SendMessage("FXVolumeInc");
 			}
 		}
 		// Drawn last so the loading screen covers the menu while the next scene opens.
-		if (MenuScene.sceneChange == 1)
+		if (sceneChange == 1)
 		{
 			GUI.skin = LoadingSkin;
 			GUI.Box(new Rect(0f, 0f, originalWidth, originalHeight), string.Empty);
